@@ -1,7 +1,7 @@
 /*
  * Computes EndAngle by giving an ATAN2 block the end point's offset from the centre, in degrees,
  * then passing that angle with 360 to the calling scope's IREM block and taking the absolute value
- * of its REM output.
+ * of its output a.
  */
 namespace ProConOS_eCLR
 {
@@ -66,7 +66,7 @@ namespace ProConOS_eCLR
 			aCallingScope.IREM.Denominator = 360;
 			aCallingScope.IREM.__Process();
 			
-			__temp_2 = aCallingScope.IREM.REM;
+			__temp_2 = aCallingScope.IREM.a;
 			EndAngle = System.Math.Abs(__temp_2);
 			
 		}

@@ -50,16 +50,16 @@ namespace ProConOS_eCLR
             // Subtracting the centre measures the angle around the centre rather than the origin.
             ATAN2.X = StartX - CenterX;
             ATAN2.Y = StartY - CenterY;
-            ATAN2.Output_Format = TB_ATAN2_OutputType.TB_ATAN2_Format_RADIAN_DEGREE;
+            ATAN2.Output_Format = TB_ATAN2_OutputType.Degrees;
 
             ATAN2.__Process(__classScheduleUnit);
 
             // IREM belongs to the schedule unit, so its inputs are set and processed on each call
-            // before REM is read.
+            // before its output a is read.
             __classScheduleUnit.IREM.Numerator = ATAN2.Angle;
             __classScheduleUnit.IREM.Denominator = 360;
             __classScheduleUnit.IREM.__Process();
-            __temp_2 = __classScheduleUnit.IREM.REM;
+            __temp_2 = __classScheduleUnit.IREM.a;
 
             // A negative remainder loses its sign here, so a remainder of -90 becomes 90.
             StartAngle = System.Math.Abs(__temp_2);

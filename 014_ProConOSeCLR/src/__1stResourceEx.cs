@@ -117,7 +117,7 @@ namespace ProConOS_eCLR {
 	}
 
 	public class __CSS {
-		
+		public REM IREM = new REM();
 	}
 	
 	//=====================================================================
