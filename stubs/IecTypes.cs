@@ -8,6 +8,11 @@ namespace System.Iec61131Lib {
 	/// A BOOL at bit 0 of one byte.
 	/// </summary>
 	public struct BitField0 {
+#pragma warning disable CS0649 // set by whoever writes the memory that the BOOL lies in
+		private byte bits;
+#pragma warning restore CS0649
+
+		public bool Value => (bits & 1) != 0;
 	}
 
 	/// <summary>

@@ -17,7 +17,7 @@ namespace ProConOS_eCLR
 		public bool ENO;
 		public double EndAngle;
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-		public ATAN2 ATAN2;
+		public ATAN2 ATAN2 = new ATAN2();
 		/// <summary>
 		/// k keeps the raw ATAN2 angle from before the 360 step.
 		/// </summary>

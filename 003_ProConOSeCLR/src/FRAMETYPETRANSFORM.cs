@@ -25,19 +25,19 @@ namespace ProConOS_eCLR
         public VECTOR TempY;
         public VECTOR Z;
         [FUNCTION_BLOCK()]
-        public ProConOS_eCLR.CrossProduct CrossProduct_1;
+        public ProConOS_eCLR.CrossProduct CrossProduct_1 = new ProConOS_eCLR.CrossProduct();
         [FUNCTION_BLOCK()]
-        public ProConOS_eCLR.CrossProduct CrossProduct_2;
+        public ProConOS_eCLR.CrossProduct CrossProduct_2 = new ProConOS_eCLR.CrossProduct();
         public VECTOR Y;
         public Matrix_4x4 RotationMatrix;
         [FUNCTION_BLOCK()]
-        public ProConOS_eCLR.DECOMPFRAMEMATRIX DecompFrameMatrix_1;
+        public ProConOS_eCLR.DECOMPFRAMEMATRIX DecompFrameMatrix_1 = new ProConOS_eCLR.DECOMPFRAMEMATRIX();
         public VECTOR FrameCoordinateVector;
         public double NormX;
         public double NormY;
         public double NormZ;
         [FUNCTION_BLOCK()]
-        public R_TRIG R_TRIG_Exe;
+        public R_TRIG R_TRIG_Exe = new R_TRIG();
         public VECTOR TempXY;
         public double Mag_X;
         public double Mag_Y;

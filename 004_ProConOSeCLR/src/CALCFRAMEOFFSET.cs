@@ -13,19 +13,19 @@ namespace ProConOS_eCLR {
 	public bool ENO;
 
 	#region ConstructFrameMatrix_1
-	[FUNCTION_BLOCK]  public ConstructFrameMatrix ConstructFrameMatrix_1;
+	[FUNCTION_BLOCK]  public ConstructFrameMatrix ConstructFrameMatrix_1 = new ConstructFrameMatrix();
 	#endregion
 
 	public Matrix_4x4 OffsetMatrix;
 
 	#region Multiply4x4_1
-	[FUNCTION_BLOCK]  public Multiply4x4 Multiply4x4_1;
+	[FUNCTION_BLOCK]  public Multiply4x4 Multiply4x4_1 = new Multiply4x4();
 	#endregion
 
 	public Matrix_4x4 InputMatrix;
 
 	#region DecompFrameMatrix_1
-	[FUNCTION_BLOCK]  public DECOMPFRAMEMATRIX DecompFrameMatrix_1;
+	[FUNCTION_BLOCK]  public DECOMPFRAMEMATRIX DecompFrameMatrix_1 = new DECOMPFRAMEMATRIX();
 	#endregion
 
 	public bool SingularityError;

@@ -20,7 +20,7 @@ namespace ProConOS_eCLR
         public double CenterY;
 
         [FUNCTION_BLOCK]
-        public ATAN2 ATAN2;
+        public ATAN2 ATAN2 = new ATAN2();
 
         public bool ENO;
 

@@ -22,11 +22,11 @@ namespace ProConOS_eCLR {
 		public RTC_Struct Clock;
 		public IecString80 RTCString;
 		[System.Iec61131Lib.FUNCTION_BLOCK()] 
-		public RTC_S RTC_S_1;
+		public RTC_S RTC_S_1 = new RTC_S();
 		public System.Boolean OK;
 		public System.Int16 x;
 		[System.Iec61131Lib.FUNCTION_BLOCK()] 
-		public R_TRIG R_TRIG_Enable;
+		public R_TRIG R_TRIG_Enable = new R_TRIG();
 		public System.Boolean Active;
 		public System.Boolean ErrorA;
 		public System.Boolean ErrorB;

@@ -67,7 +67,7 @@ namespace ProConOS_eCLR
         /// Nested angle block. It runs once per call, and only in the general case.
         /// </summary>
         [System.Iec61131Lib.FUNCTION_BLOCK]
-        public ATAN2 ATAN2_4;
+        public ATAN2 ATAN2_4 = new ATAN2();
         /// <summary>
         /// The two candidate centres. They are fields, so any value not written in a call keeps an
         /// earlier one. Which root each index gets differs between branches.

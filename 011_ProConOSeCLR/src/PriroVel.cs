@@ -14,26 +14,26 @@ namespace ProConOS_eCLR{
 	public class PriroVel {
 		public double Result;
 		[FUNCTION_BLOCK]
-		public ATAN2 ATAN2_1;
+		public ATAN2 ATAN2_1 = new ATAN2();
 		[FUNCTION_BLOCK]
-		public CalcCenter CalcCenter_1;
+		public CalcCenter CalcCenter_1 = new CalcCenter();
 		public bool V000;
 		[FUNCTION_BLOCK]
-		public CalcStartAngle CalcStartAngle_3;
+		public CalcStartAngle CalcStartAngle_3 = new CalcStartAngle();
 		[FUNCTION_BLOCK]
-		public CalcEndAngle CalcEndAngle_2;
+		public CalcEndAngle CalcEndAngle_2 = new CalcEndAngle();
 		[FUNCTION_BLOCK]
-		public POLAR_TO_RECT POLAR_TO_RECT_1;
+		public POLAR_TO_RECT POLAR_TO_RECT_1 = new POLAR_TO_RECT();
 		[FUNCTION_BLOCK]
-		public FrameTypeTransform FrameTypeTransform_1;
+		public FrameTypeTransform FrameTypeTransform_1 = new FrameTypeTransform();
 		[FUNCTION_BLOCK]
-		public CalcCircleCenter CalcCircleCenter_1;
+		public CalcCircleCenter CalcCircleCenter_1 = new CalcCircleCenter();
 		[FUNCTION_BLOCK]
-		public RECT_TO_POLAR RECT_TO_POLAR_1;
+		public RECT_TO_POLAR RECT_TO_POLAR_1 = new RECT_TO_POLAR();
 		[FUNCTION_BLOCK]
-		public CALCFRAMEOFFSET CalcFrameOffset_1;
+		public CALCFRAMEOFFSET CalcFrameOffset_1 = new CALCFRAMEOFFSET();
 		[FUNCTION_BLOCK]
-		public DECOMPFRAMEMATRIX DECOMPFRAMEMATRIX_1;
+		public DECOMPFRAMEMATRIX DECOMPFRAMEMATRIX_1 = new DECOMPFRAMEMATRIX();
 		
 		public VECTOR Pos;
 		public Matrix_4x4 Fmatrix;
@@ -42,16 +42,16 @@ namespace ProConOS_eCLR{
 		public VECTOR OutputFrame;
 		
 		[FUNCTION_BLOCK]
-		public Calc3DCenter Calc3DCenter_1;
+		public Calc3DCenter Calc3DCenter_1 = new Calc3DCenter();
 		[FUNCTION_BLOCK]
-		public InvertFrameMatrix InvertFrameMatrix_1;
+		public InvertFrameMatrix InvertFrameMatrix_1 = new InvertFrameMatrix();
 		public Matrix_4x4 FM;
 		public Matrix_4x4 IV;
 		[FUNCTION_BLOCK]
-		public ConstructFrameMatrix ConstructFrameMatrix_1;
+		public ConstructFrameMatrix ConstructFrameMatrix_1 = new ConstructFrameMatrix();
 		public Matrix_4x4 Frame;
 		[FUNCTION_BLOCK]
-		public CrossProduct CrossProduct_1;
+		public CrossProduct CrossProduct_1 = new CrossProduct();
 		
 		public VECTOR IV1;
 		public VECTOR IV2;

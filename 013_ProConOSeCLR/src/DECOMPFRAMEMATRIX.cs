@@ -30,7 +30,7 @@ namespace ProConOS_eCLR
         public bool Singular;
         // VAR
         [FUNCTION_BLOCK()]
-        public ATAN2 ATAN2_1;
+        public ATAN2 ATAN2_1 = new ATAN2();
         public double topLim;
         public double botLim;
         public double Y;
@@ -40,13 +40,13 @@ namespace ProConOS_eCLR
         public double Rz;
         public double Rx;
         [FUNCTION_BLOCK()]
-        public ATAN2 ATAN2_2;
+        public ATAN2 ATAN2_2 = new ATAN2();
         [FUNCTION_BLOCK()]
-        public ATAN2 ATAN2_3;
+        public ATAN2 ATAN2_3 = new ATAN2();
         [FUNCTION_BLOCK()]
-        public ATAN2 ATAN2_4;
+        public ATAN2 ATAN2_4 = new ATAN2();
         [FUNCTION_BLOCK()]
-        public ATAN2 ATAN2_5;
+        public ATAN2 ATAN2_5 = new ATAN2();
         public double AngleTolerance;
         public double cos_Ry;
         public double pi;

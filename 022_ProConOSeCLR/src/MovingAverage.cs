@@ -26,9 +26,9 @@ namespace ProConOS_eCLR {
         /// input, so each instance is a field that persists between calls of this block.
         /// </summary>
         [FUNCTION_BLOCK]
-        public R_TRIG R_TRIG_Enable;
+        public R_TRIG R_TRIG_Enable = new R_TRIG();
         [FUNCTION_BLOCK]
-        public R_TRIG R_TRIG_Trigger;
+        public R_TRIG R_TRIG_Trigger = new R_TRIG();
         public double Total;
         public bool SizeError;
         public bool Active;
