@@ -8,6 +8,7 @@ public class BlockTests
     [InlineData(7.5, 2, 1.5, 3)]
     [InlineData(-7.5, 2, -1.5, -3)]
     [InlineData(7.5, 0, 0, 0)]
+    [InlineData(16777217, 1, 0, 16777217)]
     public void RemKeepsRemainderAndTruncatedQuotient(double numerator, double denominator, double remainder, int quotient)
     {
         var rem = new REM();
@@ -25,9 +26,15 @@ public class BlockTests
         radius.__Process();
         Assert.Equal(13, radius.a, 12);
 
-        var center = new CalcCenter { StartX = 10, StartY = 0, StartZ = 5, I = -4, J = 2, K = 1 };
+        var center = new CalcCenter { EN = true, StartX = 10, StartY = 0, StartZ = 5, I = -4, J = 2, K = 1 };
         center.__Process(new __CSS());
+        Assert.True(center.ENO);
         Assert.Equal((6d, 2d, 6d), (center.XCenter, center.YCenter, center.ZCenter));
+        center.EN = false;
+        center.StartX = 0;
+        center.__Process(new __CSS());
+        Assert.False(center.ENO);
+        Assert.Equal(6d, center.XCenter);
 
         var polar = new POLAR_TO_RECT { Angle = 60, Radius = 2 };
         polar.__Process(new __CSS());

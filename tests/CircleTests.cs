@@ -37,6 +37,7 @@ public class CircleTests
     [InlineData(0, 0, 2, 2, 2, 0, 0, 0)]
     [InlineData(1, 1, 1, 1, 2, 0, 3, 9876)]
     [InlineData(0, 0, 2, 2, 0, 0, 3, 4321)]
+    [InlineData(0, 0, 2, 2, 1, 0, 3, 4321)]
     public void CalcCircleCenterRejectsBadInput(double x1, double y1, double x2, double y2, double radius, short direction, short pathChoice, int errorId)
     {
         var circle = Circle(x1, y1, x2, y2, radius, direction, pathChoice);
@@ -56,25 +57,33 @@ public class CircleTests
         circle.__Process(new __CSS());
         Assert.Equal((0d, 0d), (circle.CenterX, circle.CenterY));
         Assert.False(circle.Error);
+        Assert.False(circle.Valid);
         circle.__Process(new __CSS());
+        Assert.True(circle.Valid);
         Assert.Equal((0d, 2d), (circle.CenterX, circle.CenterY));
     }
 
-    [Fact]
-    public void Calc3DCenterFindsTheCircumcentre()
+    [Theory]
+    [InlineData(0, 0, 1, 2, 0, 1, 0, 2, 1, 1, 1, 1)]
+    [InlineData(0, 1, 0, 2, 1, 0, 0, 1, 2, 1, 1, 1)]
+    [InlineData(0, 0, 0, 0, 1, 0, 1, 0, 0, 0.5, 0.5, 0)]
+    [InlineData(1, 0, 0, 1, 0, 2, 1, 2, 0, 1, 1, 1)]
+    [InlineData(0, 1, 0, 0, 1, 2, 2, 1, 0, 1, 1, 1)]
+    public void Calc3DCenterFindsTheCircumcentre(double px, double py, double pz, double qx, double qy, double qz, double rx, double ry, double rz, double centerX, double centerY, double centerZ)
     {
-        var center = new Calc3DCenter { Enable = true, Px = 0, Py = 0, Pz = 1, Qx = 2, Qy = 0, Qz = 1, Rx = 0, Ry = 2, Rz = 1 };
+        var center = new Calc3DCenter { Enable = true, Px = px, Py = py, Pz = pz, Qx = qx, Qy = qy, Qz = qz, Rx = rx, Ry = ry, Rz = rz };
         center.__Process(new __CSS());
         Assert.True(center.Valid);
         Assert.False(center.Error);
-        Assert.Equal(1, center.CenterX, 9);
-        Assert.Equal(1, center.CenterY, 9);
-        Assert.Equal(1, center.CenterZ, 9);
+        Assert.Equal(centerX, center.CenterX, 9);
+        Assert.Equal(centerY, center.CenterY, 9);
+        Assert.Equal(centerZ, center.CenterZ, 9);
     }
 
     [Theory]
     [InlineData(1, 2, 3, 1, 2, 3, 4, 0, 1, 5555)]
     [InlineData(0, 0, 0, 1, 1, 1, 2, 2, 2, 3333)]
+    [InlineData(0.1, 0.2, 0.3, 0.4, 0.5, 0.6, 0.7, 0.8, 0.9, 3333)]
     [InlineData(0, 0, 0, 0, 0, 1, 0, 0, 2, 4444)]
     public void Calc3DCenterRejectsDegeneratePoints(double px, double py, double pz, double qx, double qy, double qz, double rx, double ry, double rz, int errorId)
     {

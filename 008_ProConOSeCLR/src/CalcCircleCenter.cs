@@ -5,7 +5,8 @@
  * centre in one of three cases: a vertical chord, a horizontal chord, or the general case through
  * the chord's bisector line. The general case also runs the nested ATAN2_4 block on the chord
  * vector and uses the angle, Direction and PathChoice to pick a candidate. Finally it rebuilds
- * Error, ErrorID and Valid, and Error then gates the next call.
+ * Error, ErrorID and Valid, and Error then gates the next call, which skips the solve and reports
+ * Valid false.
  */
 namespace ProConOS_eCLR
 {
@@ -29,8 +30,9 @@ namespace ProConOS_eCLR
         public MC_CirclePathChoice PathChoice;
         public MC_CirclePathChoice Direction;
         /// <summary>
-        /// Valid is Enable with Error clear. CenterX and CenterY are zeroed when the solve is
-        /// skipped. Otherwise they keep their last value whenever no selection branch assigns them.
+        /// Valid is Enable with Error clear on a call that ran the solve. CenterX and CenterY are
+        /// zeroed when the solve is skipped. Otherwise they keep their last value whenever no
+        /// selection branch assigns them.
         /// </summary>
         public bool Valid;
         public bool Error;
@@ -294,7 +296,8 @@ namespace ProConOS_eCLR
             InvalidPathChoice = __temp_5 | __temp_6;
             // Error still holds the previous call's result here, because it is recomputed only at
             // the end. After a call ends with Error set, the next enabled call skips the solve and
-            // outputs (0, 0). It then clears Error if the current inputs raise no flag.
+            // outputs (0, 0) with Valid false. It then clears Error if the current inputs raise no
+            // flag, so the call after it solves again.
             __temp_7 = !(Error);
             if (Enable & __temp_7)
             {
@@ -319,8 +322,8 @@ namespace ProConOS_eCLR
                     __temp_16 = unchecked(D1 * D1);
                     __temp_17 = unchecked((4 * A1) * C1);
                     // True when the radius is shorter than half the chord, so no real centre
-                    // exists. Math.Sqrt then returns NaN, and the chosen centre coordinate becomes
-                    // NaN.
+                    // exists. Math.Sqrt then returns NaN, the chosen centre coordinate becomes
+                    // NaN, and Error is set below.
                     ValueError = unchecked(__temp_16 - __temp_17) < 0;
                     __temp_18 = unchecked(D1 * D1);
                     __temp_19 = unchecked((4 * A1) * C1);
@@ -707,9 +710,8 @@ namespace ProConOS_eCLR
                 CenterX = 0;
                 CenterY = 0;
             }
-            // ValueError is not among these flags, so on its own it neither sets Error nor clears
-            // Valid. With Enable false, Error is false whatever the inputs.
-            __temp_138 = DivideByZeroError | SamePointsError | ZeroRadiusError | InvalidDirection | InvalidPathChoice;
+            // With Enable false, Error is false whatever the inputs.
+            __temp_138 = DivideByZeroError | ValueError | SamePointsError | ZeroRadiusError | InvalidDirection | InvalidPathChoice;
             Error = Enable & __temp_138;
             if (Error)
             {
@@ -736,7 +738,7 @@ namespace ProConOS_eCLR
                 ErrorID = (ushort)0;
             }
             __temp_139 = !(Error);
-            Valid = Enable & __temp_139;
+            Valid = Enable & __temp_139 & __temp_7;
         }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Computes an arc's centre by adding the I, J, K offsets to the start point, one axis at a time,
- * on each __Process call.
+ * on each __Process call with EN true.
  */
 using System.Iec61131Lib;
 
@@ -32,6 +32,10 @@ namespace ProConOS_eCLR
 
 		public void __Process(__CSS a)
 		{
+			// A disabled call reports ENO false and leaves the centre from the last enabled call.
+			ENO = EN;
+			if (!EN)
+				return;
 			// The offsets are relative to the start point, so StartX 10 with I -4 gives XCenter 6.
 			XCenter = StartX + I;
 			YCenter = StartY + J;

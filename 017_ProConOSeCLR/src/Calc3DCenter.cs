@@ -106,8 +106,8 @@ namespace ProConOS_eCLR
         public Boolean Part2;
         public Boolean Part3;
         /// <summary>
-        /// Ratio along the line PQ at which R's parameter coordinate lies, used in the collinearity
-        /// tests.
+        /// Ratio along the line PQ at which R's parameter coordinate lies, or along PR for Q when
+        /// Q's parameter coordinate equals P's, used in the collinearity tests.
         /// </summary>
         public Double T2;
         /// <summary>
@@ -372,9 +372,9 @@ namespace ProConOS_eCLR
                 __temp_47 = (Part1 == bTrue);
                 __temp_48 = (Part2 == bTrue);
                 __temp_49 = (Part3 == bTrue);
-                // This test is not gated on Error, so it can overwrite ErrorID 5555 with 4444. For
-                // example, with P=Q=R both conditions hold and ErrorID ends at 4444.
-                if (__temp_47  | __temp_48 | __temp_49)
+                // Gated on Error, so ErrorID 5555 for coinciding points is kept. For example, with
+                // P=Q=R both conditions hold and ErrorID stays 5555.
+                if (!Error & (__temp_47  | __temp_48 | __temp_49))
                 {
                     Error = true;
                     ErrorID = 4444;
@@ -393,7 +393,7 @@ namespace ProConOS_eCLR
                 {
                     
                     // With a shared x, y is used as the line parameter. R is predicted on line PQ
-                    // at ratio T2=(Ry-Py)/(Qy-Py). A z exactly equal to the prediction means the
+                    // at ratio T2=(Ry-Py)/(Qy-Py). A z within Tolerance of the prediction means the
                     // points are collinear.
                     __temp_55 = Qy - Py;
                     if (System.Math.Abs(__temp_55) > Tolerance)
@@ -404,9 +404,8 @@ namespace ProConOS_eCLR
                         __temp_58 = Qz - Pz;
                         __temp_59 = T2 * __temp_58;
                         __temp_60 = Pz + __temp_59;
-                        // This is an exact floating-point comparison, not a tolerance test. R
-                        // counts as collinear only if Rz matches the prediction bit for bit.
-                        if ( Rz == __temp_60 )
+                        // A tolerance test, so a prediction one rounding step off still counts.
+                        if (System.Math.Abs(Rz - __temp_60) < Tolerance)
                         {
                             Error = true;
                             ErrorID = 3333;
@@ -415,11 +414,15 @@ namespace ProConOS_eCLR
                     }
                     else
                     {
-                        // Qy within tolerance of Py leaves no usable parameter, so this layout is
-                        // flagged 3333 whatever R is.
-                        Error = true;
-                        ErrorID = 3333;
-                        Valid = false;
+                        // Qy within tolerance of Py leaves no usable parameter on PQ. Ry then
+                        // differs from Py, so Q is predicted on line PR instead.
+                        T2 = (Qy - Py) / (Ry - Py);
+                        if (System.Math.Abs(Qz - (Pz + T2 * (Rz - Pz))) < Tolerance)
+                        {
+                            Error = true;
+                            ErrorID = 3333;
+                            Valid = false;
+                        }
                     }
                 }
                 else
@@ -443,7 +446,7 @@ namespace ProConOS_eCLR
                             __temp_69 = Qz - Pz;
                             __temp_70 = T2 * __temp_69;
                             __temp_71 = Pz + __temp_70;
-                            if (Rz == __temp_71)
+                            if (System.Math.Abs(Rz - __temp_71) < Tolerance)
                             {
                                 Error = true;
                                 ErrorID = 3333;
@@ -452,11 +455,15 @@ namespace ProConOS_eCLR
                         }
                         else
                         {
-                            // Qx within tolerance of Px leaves no usable parameter, so this layout
-                            // is flagged 3333.
-                            Error = true;
-                            ErrorID = 3333;
-                            Valid = false;
+                            // Qx within tolerance of Px leaves no usable parameter on PQ. Rx then
+                            // differs from Px, so Q is predicted on line PR instead.
+                            T2 = (Qx - Px) / (Rx - Px);
+                            if (System.Math.Abs(Qz - (Pz + T2 * (Rz - Pz))) < Tolerance)
+                            {
+                                Error = true;
+                                ErrorID = 3333;
+                                Valid = false;
+                            }
                         }
                     }
                     else if (!Error)
@@ -464,8 +471,8 @@ namespace ProConOS_eCLR
                            
 
                         // General layout: x is the parameter. Example: P=(0,0,0), Q=(1,1,1),
-                        // R=(2,2,2) gives T2=2. The predicted Ry=2 and Rz=2 both match exactly, so
-                        // ErrorID becomes 3333.
+                        // R=(2,2,2) gives T2=2. The predicted Ry=2 and Rz=2 both match within
+                        // Tolerance, so ErrorID becomes 3333.
                         __temp_72 = Qx - Px;
                         if (System.Math.Abs(__temp_72) > Tolerance)
                         {
@@ -475,13 +482,12 @@ namespace ProConOS_eCLR
                             __temp_75 = Qy - Py;
                             __temp_76 = T2 * __temp_75;
                             __temp_77 = Py + __temp_76;
-                            __temp_78 = Ry == __temp_77;
+                            __temp_78 = System.Math.Abs(Ry - __temp_77) < Tolerance;
                             __temp_79 = Qz - Pz;
                             __temp_80 = T2 * __temp_79;
                             __temp_81 = Pz + __temp_80;
-                            __temp_82 = Rz == __temp_81;
-                            // Both y and z must match exactly for the points to count as
-                            // collinear.
+                            __temp_82 = System.Math.Abs(Rz - __temp_81) < Tolerance;
+                            // Both y and z must match for the points to count as collinear.
                             if ( __temp_78&__temp_82)
                             {
                                 Error = true;
@@ -491,11 +497,17 @@ namespace ProConOS_eCLR
                         }
                         else
                         {
-                            // Qx within tolerance of Px is flagged 3333 here without checking y or
-                            // z.
-                            Error = true;
-                            ErrorID = 3333;
-                            Valid = false;
+                            // Qx within tolerance of Px leaves no usable parameter on PQ. Rx then
+                            // differs from Px, so Q is predicted on line PR instead.
+                            T2 = (Qx - Px) / (Rx - Px);
+                            __temp_78 = System.Math.Abs(Qy - (Py + T2 * (Ry - Py))) < Tolerance;
+                            __temp_82 = System.Math.Abs(Qz - (Pz + T2 * (Rz - Pz))) < Tolerance;
+                            if (__temp_78 & __temp_82)
+                            {
+                                Error = true;
+                                ErrorID = 3333;
+                                Valid = false;
+                            }
                         }
                     }
                 }
@@ -503,7 +515,7 @@ namespace ProConOS_eCLR
                 if (!Error)
                 {
                     // Valid is set true before the geometry runs. The later 1234 and 5678 checks
-                    // set Error but leave Valid true.
+                    // set Error and clear Valid again.
                     Valid = Enable;
                     Tolerance = 0.00001;
                     qHalfx = (Px + Qx)/2;
@@ -550,29 +562,21 @@ namespace ProConOS_eCLR
                     __temp_99 = planex*prHalfy;
                     __temp_100 = planey*prHalfx;
                     LineSz = __temp_99 - __temp_100;
-                    // Solves pqHalf + T·LineT = prHalf + S·LineS using only the x and y equations.
-                    // Eliminating S gives T = (prHalfy·LSx + pqHalfx·LSy - prHalfx·LSy -
-                    // pqHalfy·LSx) / (LSx·LTy - LTx·LSy).
-                    __temp_101 = prHalfy*LineSx;
-                    __temp_102 = pqHalfx * LineSy;
-                    __temp_103 = __temp_101+__temp_102;
-                    __temp_104 = prHalfx*LineSy;
-                    __temp_105 = __temp_103 - __temp_104;
-                    __temp_106 = pqHalfy*LineSx;
-                    __temp_107 = __temp_105 - __temp_106;
-                    __temp_108 = LineSx*LineTy;
-                    __temp_109 = LineTx*LineSy;
-                    __temp_110 = __temp_108 - __temp_109;
-                    // Example: numerator 1 and denominator -1 give T = -1. In double arithmetic a
-                    // zero denominator gives infinity or NaN rather than an exception.
+                    // Solves pqHalf + T·LineT = prHalf + S·LineS in 3D, so a plane of any
+                    // orientation works. The point on the PQ bisector also lies on the bisector
+                    // plane of PR, (pqHalf + T·LineT - prHalf)·prHalf = 0, which gives
+                    // T = (prHalf - pqHalf)·prHalf / (LineT·prHalf), and S1 likewise with PQ.
+                    __temp_107 = (prHalfx - pqHalfx)*prHalfx + (prHalfy - pqHalfy)*prHalfy + (prHalfz - pqHalfz)*prHalfz;
+                    __temp_110 = LineTx*prHalfx + LineTy*prHalfy + LineTz*prHalfz;
+                    // Example: numerator 1 and denominator -1 give T = -1. The denominator is zero
+                    // only for collinear points, which are rejected above.
                     T = __temp_107 / __temp_110;
-                    __temp_111 = pqHalfx-prHalfx;
-                    __temp_112 = LineTx * T;
-                    // S follows from the x equation alone. Example: S1 = (1 - 0 + 0·(-1)) / 1 = 1.
-                    // LineSx of zero gives infinity or NaN here as well.
-                    S1 = (__temp_111 + __temp_112) / LineSx;
-                    // The z equation was not used to solve for T and S1. It is checked here: both
-                    // bisector points must agree in z within Tolerance. Example: 0 and 0 agree.
+                    __temp_111 = (pqHalfx - prHalfx)*pqHalfx + (pqHalfy - prHalfy)*pqHalfy + (pqHalfz - prHalfz)*pqHalfz;
+                    __temp_112 = LineSx*pqHalfx + LineSy*pqHalfy + LineSz*pqHalfz;
+                    // Example: S1 = 1 / 1 = 1.
+                    S1 = __temp_111 / __temp_112;
+                    // Both bisector points must agree in z within Tolerance. Example: 0 and 0
+                    // agree.
                     __temp_113 = T*LineTz;
                     __temp_114 = pqHalfz+__temp_113;
                     __temp_115 = S1*LineSz;
@@ -580,10 +584,11 @@ namespace ProConOS_eCLR
                     __temp_117 = __temp_114-__temp_116;
                     if (System.Math.Abs(__temp_117)>Tolerance)
                     {
-                        // Valid is left true here, and the centre and radii are still computed
+                        // Valid is cleared here, and the centre and radii are still computed
                         // below.
                         Error = true;
                         ErrorID = 1234;
+                        Valid = false;
                     }
                     // Centre is the PQ midpoint moved T along the PQ bisector. Example: (1,0,0) +
                     // (-1)·(0,-1,0) = (1,1,0).
@@ -636,10 +641,10 @@ namespace ProConOS_eCLR
 
                     if (__temp_149 | __temp_151 | __temp_153)
                     {
-                        // If 1234 was already set, this overwrites ErrorID with 5678, and Valid
-                        // stays true.
+                        // If 1234 was already set, this overwrites ErrorID with 5678.
                         Error = true;
                         ErrorID = 5678;
+                        Valid = false;
                     }
                 }
             }
