@@ -27,7 +27,7 @@ namespace ProConOS_eCLR
 
         public void __Init()
         {
-            this.Output_Format = (TB_ATAN2_OutputType) 0;
+            this.Output_Format = TB_ATAN2_OutputType.RADIAN;
         }
 
         public void __RInit()

@@ -299,7 +299,6 @@ namespace ProConOS_eCLR
         /// </summary>
         public void __Process(__CSS a)
         {
-            bool bTrue = true;
             // Gating on !Error makes an error sticky, because nothing below ever sets Error back
             // to false.
             __temp_1 = !Error;
@@ -329,9 +328,9 @@ namespace ProConOS_eCLR
                 __temp_18 = Qz - Rz;
                 __temp_19 = (System.Math.Abs(__temp_18) < Tolerance);
                 Part3a = __temp_15 & __temp_17 & __temp_19;
-                __temp_20 = (Part1a == bTrue);
-                __temp_21 = (Part2a == bTrue);
-                __temp_22 = (Part3a == bTrue);
+                __temp_20 = Part1a;
+                __temp_21 = Part2a;
+                __temp_22 = Part3a;
                 // Any coinciding pair makes the circle undefined.
                 if (__temp_20 | __temp_21 | __temp_22)
                 {
@@ -369,9 +368,9 @@ namespace ProConOS_eCLR
                 __temp_45 = Py - Ry;
                 __temp_46 = System.Math.Abs(__temp_45) < Tolerance;
                 Part3 = __temp_40 & __temp_42 & __temp_44 & __temp_46;
-                __temp_47 = (Part1 == bTrue);
-                __temp_48 = (Part2 == bTrue);
-                __temp_49 = (Part3 == bTrue);
+                __temp_47 = Part1;
+                __temp_48 = Part2;
+                __temp_49 = Part3;
                 // Gated on Error, so ErrorID 5555 for coinciding points is kept. For example, with
                 // P=Q=R both conditions hold and ErrorID stays 5555.
                 if (!Error & (__temp_47  | __temp_48 | __temp_49))

@@ -249,8 +249,8 @@ namespace ProConOS_eCLR
         /// </summary>
         public void __Init()
         {
-            PathChoice = (MC_CirclePathChoice)((short)0);
-            Direction = (MC_CirclePathChoice)((short)0);
+            PathChoice = (MC_CirclePathChoice)0;
+            Direction = (MC_CirclePathChoice)0;
             ATAN2_4.__Init();
         }
 
@@ -288,11 +288,11 @@ namespace ProConOS_eCLR
             // The threshold 1E-13 is tighter than Tolerance. A negative radius passes and behaves
             // like its magnitude.
             ZeroRadiusError = System.Math.Abs(Radius) < 1E-13;
-            __temp_3 = Direction == (MC_CirclePathChoice)((short)3);
-            __temp_4 = Direction == (MC_CirclePathChoice)((short)2);
+            __temp_3 = Direction == (MC_CirclePathChoice)3;
+            __temp_4 = Direction == (MC_CirclePathChoice)2;
             InvalidDirection = __temp_3 | __temp_4;
-            __temp_5 = PathChoice == (MC_CirclePathChoice)((short)0);
-            __temp_6 = PathChoice == (MC_CirclePathChoice)((short)1);
+            __temp_5 = PathChoice == (MC_CirclePathChoice)0;
+            __temp_6 = PathChoice == (MC_CirclePathChoice)1;
             InvalidPathChoice = __temp_5 | __temp_6;
             // Error still holds the previous call's result here, because it is recomputed only at
             // the end. After a call ends with Error set, the next enabled call skips the solve and
@@ -347,10 +347,10 @@ namespace ProConOS_eCLR
                     // X. Every other case, including invalid Direction values, takes the larger X.
                     // In the example, Direction 1 gives CenterX −2. PathChoice is not read in this
                     // branch.
-                    __temp_32 = Direction == (MC_CirclePathChoice)((short)1);
+                    __temp_32 = Direction == (MC_CirclePathChoice)1;
                     __temp_33 = unchecked(Y1 - Y2) < 0;
                     __temp_34 = __temp_32 & __temp_33;
-                    __temp_35 = Direction == (MC_CirclePathChoice)((short)0);
+                    __temp_35 = Direction == (MC_CirclePathChoice)0;
                     __temp_36 = unchecked(Y1 - Y2) > 0;
                     __temp_37 = __temp_35 & __temp_36;
                     if (__temp_34 | __temp_37)
@@ -419,10 +419,10 @@ namespace ProConOS_eCLR
                         // The same Direction test here picks the larger Y, not the smaller. In the
                         // example, Direction 1 with X rising gives CenterY 2, and the other cases
                         // give −2.
-                        __temp_62 = Direction == (MC_CirclePathChoice)((short)1);
+                        __temp_62 = Direction == (MC_CirclePathChoice)1;
                         __temp_63 = unchecked(X1 - X2) < 0;
                         __temp_64 = __temp_62 & __temp_63;
-                        __temp_65 = Direction == (MC_CirclePathChoice)((short)0);
+                        __temp_65 = Direction == (MC_CirclePathChoice)0;
                         __temp_66 = unchecked(X1 - X2) > 0;
                         __temp_67 = __temp_65 & __temp_66;
                         if (__temp_64 | __temp_67)
@@ -535,17 +535,17 @@ namespace ProConOS_eCLR
                         ATAN2_4.EN = true;
                         ATAN2_4.X = unchecked(X2 - X1);
                         ATAN2_4.Y = unchecked(Y2 - Y1);
-                        ATAN2_4.Output_Format = (TB_ATAN2_OutputType)((short)0);
+                        ATAN2_4.Output_Format = TB_ATAN2_OutputType.RADIAN;
                         ATAN2_4.__Process(a);
                         theta1 = ATAN2_4.Angle;
                         // Direction 0 with PathChoice 3, or Direction 1 with PathChoice 2, selects
                         // this rule set. Every other combination, invalid values included, uses
                         // the mirrored set in the else branch.
-                        __temp_116 = Direction == (MC_CirclePathChoice)((short)0);
-                        __temp_117 = PathChoice == (MC_CirclePathChoice)((short)3);
+                        __temp_116 = Direction == (MC_CirclePathChoice)0;
+                        __temp_117 = PathChoice == (MC_CirclePathChoice)3;
                         __temp_118 = __temp_116 & __temp_117;
-                        __temp_119 = Direction == (MC_CirclePathChoice)((short)1);
-                        __temp_120 = PathChoice == (MC_CirclePathChoice)((short)2);
+                        __temp_119 = Direction == (MC_CirclePathChoice)1;
+                        __temp_120 = PathChoice == (MC_CirclePathChoice)2;
                         __temp_121 = __temp_119 & __temp_120;
                         if (__temp_118 | __temp_121)
                         {
@@ -721,21 +721,21 @@ namespace ProConOS_eCLR
                 // keeps its previous value.
                 if (DivideByZeroError)
                 {
-                    ErrorID = (ushort)1234;
+                    ErrorID = 1234;
                 }
                 if (ValueError)
                 {
-                    ErrorID = (ushort)4321;
+                    ErrorID = 4321;
                 }
                 if (SamePointsError)
                 {
-                    ErrorID = (ushort)9876;
+                    ErrorID = 9876;
                 }
             }
             else
             {
                 // Every call that ends without Error, including a disabled one, clears ErrorID.
-                ErrorID = (ushort)0;
+                ErrorID = 0;
             }
             __temp_139 = !(Error);
             Valid = Enable & __temp_139 & __temp_7;

@@ -20,10 +20,7 @@ namespace ProConOS_eCLR
         {
             ENO = true;
             // For example, axis values 3, 4 and 0 give 9 + 16 + 0 = 25, so a is 5.
-            double _TMP_EXPT3 = I * I;
-            double _TMP_EXPT4 = J * J;
-            double _TMP_EXPT5 = K * K;
-            a = (double) System.Math.Sqrt((_TMP_EXPT3 + _TMP_EXPT4) + _TMP_EXPT5);
+            a = System.Math.Sqrt(I * I + J * J + K * K);
         }
 
         public CalcRadius()

@@ -20,10 +20,8 @@ namespace ProConOS_eCLR {
             if(Denominator != 0d){
                 // The cast to int truncates toward zero, so the remainder takes the numerator's
                 // sign: 7.5/2 gives 3 and remainder 1.5, while -7.5/2 gives -3 and remainder -1.5.
-                IntegerResult = (int)(double)(Numerator / Denominator);
-                double integerPart = (double)IntegerResult;
-                double product = (double)(Denominator * integerPart);
-                a = (double)(Numerator - product);
+                IntegerResult = (int)(Numerator / Denominator);
+                a = Numerator - Denominator * IntegerResult;
             } else {
                 a = 0d;
             }
