@@ -75,11 +75,11 @@ namespace ProConOS_eCLR
                 {
                     // For X < 0, atan points into the opposite quadrant, so π is subtracted; for
                     // example, (−1, −1) gives π/4 − π = −3π/4.
-                    this.Angle = (Math.Atan(this.Y / this.X) - 3.1415926535897931);
+                    this.Angle = (Math.Atan(this.Y / this.X) - Math.PI);
                 }
                 else
                 {
-                    this.Angle = (Math.Atan(this.Y / this.X) + 3.1415926535897931);
+                    this.Angle = (Math.Atan(this.Y / this.X) + Math.PI);
                 }
                 this._T_ATAN2_00 = (short) this.Output_Format;
                 // Format 1 adds 2π to negative angles to give 0..2π. Format 2 does the same and
@@ -92,13 +92,13 @@ namespace ProConOS_eCLR
                         {
                             this.Angle += 6.28318530717958;
                         }
-                        this.__temp_1 = 180.0 / 3.1415926535897931;
+                        this.__temp_1 = 180.0 / Math.PI;
                         this.Angle *= this.__temp_1;
                     }
                 }
                 else if (this.Angle < 0.0)
                 {
-                    this.Angle += 6.283185307179586;
+                    this.Angle += 2 * Math.PI;
                 }
             }
         }

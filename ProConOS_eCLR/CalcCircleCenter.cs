@@ -570,8 +570,8 @@ namespace ProConOS_eCLR
                                 // Exact comparisons with π as a double. If theta1 passes none of
                                 // the four tests, for example NaN, CenterX and CenterY keep their
                                 // previous values.
-                                __temp_122 = theta1 == 3.1415926535897931;
-                                __temp_123 = unchecked(3.1415926535897931 * -1);
+                                __temp_122 = theta1 == System.Math.PI;
+                                __temp_123 = -System.Math.PI;
                                 __temp_124 = theta1 == __temp_123;
                                 if (__temp_122 | __temp_124)
                                 {
@@ -589,7 +589,7 @@ namespace ProConOS_eCLR
                                 else
                                 {
                                     __temp_125 = theta1 > 0;
-                                    __temp_126 = theta1 < 3.1415926535897931;
+                                    __temp_126 = theta1 < System.Math.PI;
                                     if (__temp_125 & __temp_126)
                                     {
                                         if (CenterX2 > CenterX1)
@@ -606,7 +606,7 @@ namespace ProConOS_eCLR
                                     else
                                     {
                                         __temp_127 = theta1 < 0;
-                                        __temp_128 = unchecked(3.1415926535897931 * -1);
+                                        __temp_128 = -System.Math.PI;
                                         __temp_129 = theta1 > __temp_128;
                                         if (__temp_127 & __temp_129)
                                         {
@@ -645,8 +645,8 @@ namespace ProConOS_eCLR
                             }
                             else
                             {
-                                __temp_130 = theta1 == 3.1415926535897931;
-                                __temp_131 = unchecked(3.1415926535897931 * -1);
+                                __temp_130 = theta1 == System.Math.PI;
+                                __temp_131 = -System.Math.PI;
                                 __temp_132 = theta1 == __temp_131;
                                 if (__temp_130 | __temp_132)
                                 {
@@ -664,7 +664,7 @@ namespace ProConOS_eCLR
                                 else
                                 {
                                     __temp_133 = theta1 > 0;
-                                    __temp_134 = theta1 < 3.1415926535897931;
+                                    __temp_134 = theta1 < System.Math.PI;
                                     if (__temp_133 & __temp_134)
                                     {
                                         if (CenterX2 > CenterX1)
@@ -681,7 +681,7 @@ namespace ProConOS_eCLR
                                     else
                                     {
                                         __temp_135 = theta1 < 0;
-                                        __temp_136 = unchecked(3.1415926535897931 * -1);
+                                        __temp_136 = -System.Math.PI;
                                         __temp_137 = theta1 > __temp_136;
                                         if (__temp_135 & __temp_137)
                                         {
