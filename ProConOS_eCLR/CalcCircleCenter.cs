@@ -301,57 +301,57 @@ namespace ProConOS_eCLR
             __temp_7 = !(Error);
             if (Enable & __temp_7)
             {
-                __temp_8 = unchecked(X2 - X1);
+                __temp_8 = X2 - X1;
                 // Vertical chord: the centre lies on the horizontal line through the chord
                 // midpoint, so CenterY is fixed and only X is solved. Example: points (0,0) and
                 // (0,2) with Radius² = 5 give CenterY 1, D1 0, C1 = 1 − 5 = −4, a discriminant of
                 // 16, CenterX1 = 2 and CenterX2 = −2.
                 if (System.Math.Abs(__temp_8) < Tolerance)
                 {
-                    __temp_9 = unchecked((Y2 - Y1) / 2.0);
-                    CenterY = unchecked(Y1 + __temp_9);
+                    __temp_9 = (Y2 - Y1) / 2.0;
+                    CenterY = Y1 + __temp_9;
                     A1 = 1;
-                    D1 = unchecked((2 * -1) * X1);
-                    __temp_10 = unchecked(Y1 - CenterY);
-                    __temp_11 = unchecked(Y1 - CenterY);
-                    __temp_12 = unchecked(__temp_10 * __temp_11);
-                    __temp_13 = unchecked(X1 * X1);
-                    __temp_14 = unchecked(__temp_12 + __temp_13);
-                    __temp_15 = unchecked(Radius * Radius);
-                    C1 = unchecked(__temp_14 - __temp_15);
-                    __temp_16 = unchecked(D1 * D1);
-                    __temp_17 = unchecked((4 * A1) * C1);
+                    D1 = -2 * X1;
+                    __temp_10 = Y1 - CenterY;
+                    __temp_11 = Y1 - CenterY;
+                    __temp_12 = __temp_10 * __temp_11;
+                    __temp_13 = X1 * X1;
+                    __temp_14 = __temp_12 + __temp_13;
+                    __temp_15 = Radius * Radius;
+                    C1 = __temp_14 - __temp_15;
+                    __temp_16 = D1 * D1;
+                    __temp_17 = (4 * A1) * C1;
                     // True when the radius is shorter than half the chord, so no real centre
                     // exists. Math.Sqrt then returns NaN, the chosen centre coordinate becomes
                     // NaN, and Error is set below.
-                    ValueError = unchecked(__temp_16 - __temp_17) < 0;
-                    __temp_18 = unchecked(D1 * D1);
-                    __temp_19 = unchecked((4 * A1) * C1);
-                    ImaginaryValue = unchecked(__temp_18 - __temp_19);
-                    __temp_20 = unchecked(D1 * -1);
-                    __temp_21 = unchecked(D1 * D1);
-                    __temp_22 = unchecked((4 * A1) * C1);
-                    __temp_23 = System.Math.Sqrt(unchecked(__temp_21 - __temp_22));
-                    __temp_24 = unchecked(__temp_20 + __temp_23);
-                    __temp_25 = unchecked(2 * A1);
+                    ValueError = __temp_16 - __temp_17 < 0;
+                    __temp_18 = D1 * D1;
+                    __temp_19 = (4 * A1) * C1;
+                    ImaginaryValue = __temp_18 - __temp_19;
+                    __temp_20 = D1 * -1;
+                    __temp_21 = D1 * D1;
+                    __temp_22 = (4 * A1) * C1;
+                    __temp_23 = System.Math.Sqrt(__temp_21 - __temp_22);
+                    __temp_24 = __temp_20 + __temp_23;
+                    __temp_25 = 2 * A1;
                     // The + root goes to CenterX1, so CenterX1 is the larger X here.
-                    CenterX1 = unchecked(__temp_24 / __temp_25);
-                    __temp_26 = unchecked(D1 * -1);
-                    __temp_27 = unchecked(D1 * D1);
-                    __temp_28 = unchecked((4 * A1) * C1);
-                    __temp_29 = System.Math.Sqrt(unchecked(__temp_27 - __temp_28));
-                    __temp_30 = unchecked(__temp_26 - __temp_29);
-                    __temp_31 = unchecked(2 * A1);
-                    CenterX2 = unchecked(__temp_30 / __temp_31);
+                    CenterX1 = __temp_24 / __temp_25;
+                    __temp_26 = D1 * -1;
+                    __temp_27 = D1 * D1;
+                    __temp_28 = (4 * A1) * C1;
+                    __temp_29 = System.Math.Sqrt(__temp_27 - __temp_28);
+                    __temp_30 = __temp_26 - __temp_29;
+                    __temp_31 = 2 * A1;
+                    CenterX2 = __temp_30 / __temp_31;
                     // Direction 1 with Y rising, or Direction 0 with Y falling, takes the smaller
                     // X. Every other case, including invalid Direction values, takes the larger X.
                     // In the example, Direction 1 gives CenterX −2. PathChoice is not read in this
                     // branch.
                     __temp_32 = Direction == (MC_CirclePathChoice)1;
-                    __temp_33 = unchecked(Y1 - Y2) < 0;
+                    __temp_33 = Y1 - Y2 < 0;
                     __temp_34 = __temp_32 & __temp_33;
                     __temp_35 = Direction == (MC_CirclePathChoice)0;
-                    __temp_36 = unchecked(Y1 - Y2) > 0;
+                    __temp_36 = Y1 - Y2 > 0;
                     __temp_37 = __temp_35 & __temp_36;
                     if (__temp_34 | __temp_37)
                     {
@@ -378,52 +378,52 @@ namespace ProConOS_eCLR
                 }
                 else
                 {
-                    __temp_38 = unchecked(Y2 - Y1);
+                    __temp_38 = Y2 - Y1;
                     // Horizontal chord: the vertical case with X and Y swapped. CenterX is the
                     // midpoint and Y is solved. Example: (0,0) and (2,0) with Radius² = 5 give
                     // CenterX 1, C1 = −4, CenterY1 = 2 and CenterY2 = −2.
                     if (System.Math.Abs(__temp_38) < Tolerance)
                     {
-                        __temp_39 = unchecked((X2 - X1) / 2.0);
-                        CenterX = unchecked(X1 + __temp_39);
+                        __temp_39 = (X2 - X1) / 2.0;
+                        CenterX = X1 + __temp_39;
                         A1 = 1;
-                        D1 = unchecked((2 * -1) * Y1);
-                        __temp_40 = unchecked(X1 - CenterX);
-                        __temp_41 = unchecked(X1 - CenterX);
-                        __temp_42 = unchecked(__temp_40 * __temp_41);
-                        __temp_43 = unchecked(Y1 * Y1);
-                        __temp_44 = unchecked(__temp_42 + __temp_43);
-                        __temp_45 = unchecked(Radius * Radius);
-                        C1 = unchecked(__temp_44 - __temp_45);
-                        __temp_46 = unchecked(D1 * D1);
-                        __temp_47 = unchecked((4 * A1) * C1);
-                        ValueError = unchecked(__temp_46 - __temp_47) < 0;
-                        __temp_48 = unchecked(D1 * D1);
-                        __temp_49 = unchecked((4 * A1) * C1);
-                        ImaginaryValue = unchecked(__temp_48 - __temp_49);
-                        __temp_50 = unchecked(D1 * -1);
-                        __temp_51 = unchecked(D1 * D1);
-                        __temp_52 = unchecked((4 * A1) * C1);
-                        __temp_53 = System.Math.Sqrt(unchecked(__temp_51 - __temp_52));
-                        __temp_54 = unchecked(__temp_50 + __temp_53);
-                        __temp_55 = unchecked(2 * A1);
+                        D1 = -2 * Y1;
+                        __temp_40 = X1 - CenterX;
+                        __temp_41 = X1 - CenterX;
+                        __temp_42 = __temp_40 * __temp_41;
+                        __temp_43 = Y1 * Y1;
+                        __temp_44 = __temp_42 + __temp_43;
+                        __temp_45 = Radius * Radius;
+                        C1 = __temp_44 - __temp_45;
+                        __temp_46 = D1 * D1;
+                        __temp_47 = (4 * A1) * C1;
+                        ValueError = __temp_46 - __temp_47 < 0;
+                        __temp_48 = D1 * D1;
+                        __temp_49 = (4 * A1) * C1;
+                        ImaginaryValue = __temp_48 - __temp_49;
+                        __temp_50 = D1 * -1;
+                        __temp_51 = D1 * D1;
+                        __temp_52 = (4 * A1) * C1;
+                        __temp_53 = System.Math.Sqrt(__temp_51 - __temp_52);
+                        __temp_54 = __temp_50 + __temp_53;
+                        __temp_55 = 2 * A1;
                         // The + root goes to CenterY1, so CenterY1 is the larger Y.
-                        CenterY1 = unchecked(__temp_54 / __temp_55);
-                        __temp_56 = unchecked(D1 * -1);
-                        __temp_57 = unchecked(D1 * D1);
-                        __temp_58 = unchecked((4 * A1) * C1);
-                        __temp_59 = System.Math.Sqrt(unchecked(__temp_57 - __temp_58));
-                        __temp_60 = unchecked(__temp_56 - __temp_59);
-                        __temp_61 = unchecked(2 * A1);
-                        CenterY2 = unchecked(__temp_60 / __temp_61);
+                        CenterY1 = __temp_54 / __temp_55;
+                        __temp_56 = D1 * -1;
+                        __temp_57 = D1 * D1;
+                        __temp_58 = (4 * A1) * C1;
+                        __temp_59 = System.Math.Sqrt(__temp_57 - __temp_58);
+                        __temp_60 = __temp_56 - __temp_59;
+                        __temp_61 = 2 * A1;
+                        CenterY2 = __temp_60 / __temp_61;
                         // The same Direction test here picks the larger Y, not the smaller. In the
                         // example, Direction 1 with X rising gives CenterY 2, and the other cases
                         // give −2.
                         __temp_62 = Direction == (MC_CirclePathChoice)1;
-                        __temp_63 = unchecked(X1 - X2) < 0;
+                        __temp_63 = X1 - X2 < 0;
                         __temp_64 = __temp_62 & __temp_63;
                         __temp_65 = Direction == (MC_CirclePathChoice)0;
-                        __temp_66 = unchecked(X1 - X2) > 0;
+                        __temp_66 = X1 - X2 > 0;
                         __temp_67 = __temp_65 & __temp_66;
                         if (__temp_64 | __temp_67)
                         {
@@ -453,78 +453,78 @@ namespace ProConOS_eCLR
                         // General case. Example: (0,0) and (2,2) with Radius 2 give A = 4, B = 4,
                         // C = 8, L = 2, M = −4, N = 0 and a discriminant of 16. That yields
                         // (CenterX2, CenterY2) = (2, 0) and (CenterX1, CenterY1) = (0, 2).
-                        __temp_68 = unchecked(2 * -1);
-                        __temp_69 = unchecked(X1 - X2);
-                        A = unchecked(__temp_68 * __temp_69);
-                        __temp_70 = unchecked(2 * -1);
-                        __temp_71 = unchecked(Y1 - Y2);
-                        B = unchecked(__temp_70 * __temp_71);
-                        __temp_72 = unchecked(X2 * X2);
-                        __temp_73 = unchecked(Y2 * Y2);
-                        __temp_74 = unchecked(__temp_72 + __temp_73);
-                        __temp_75 = unchecked(X1 * X1);
-                        __temp_76 = unchecked(__temp_74 - __temp_75);
-                        __temp_77 = unchecked(Y1 * Y1);
-                        C = unchecked(__temp_76 - __temp_77);
-                        __temp_78 = unchecked(A * A);
-                        __temp_79 = unchecked(B * B);
-                        __temp_80 = unchecked(__temp_78 / __temp_79);
-                        L = unchecked(1 + __temp_80);
-                        __temp_81 = unchecked((2 * -1) * X1);
-                        __temp_82 = unchecked(((2 * -1) * C) * A);
-                        __temp_83 = unchecked(B * B);
-                        __temp_84 = unchecked(__temp_82 / __temp_83);
-                        __temp_85 = unchecked((((2 * Y1) * A) / B));
-                        M = unchecked(((__temp_81 + __temp_84) + __temp_85));
-                        __temp_86 = unchecked(X1 * X1);
-                        __temp_87 = unchecked(C * C);
-                        __temp_88 = unchecked(B * B);
-                        __temp_89 = unchecked(__temp_87 / __temp_88);
-                        __temp_90 = unchecked(__temp_86 + __temp_89);
-                        __temp_91 = unchecked((((2 * C) * Y1) / B));
-                        __temp_92 = unchecked(__temp_90 - __temp_91);
-                        __temp_93 = unchecked(Y1 * Y1);
-                        __temp_94 = unchecked(__temp_92 + __temp_93);
+                        __temp_68 = -2;
+                        __temp_69 = X1 - X2;
+                        A = __temp_68 * __temp_69;
+                        __temp_70 = -2;
+                        __temp_71 = Y1 - Y2;
+                        B = __temp_70 * __temp_71;
+                        __temp_72 = X2 * X2;
+                        __temp_73 = Y2 * Y2;
+                        __temp_74 = __temp_72 + __temp_73;
+                        __temp_75 = X1 * X1;
+                        __temp_76 = __temp_74 - __temp_75;
+                        __temp_77 = Y1 * Y1;
+                        C = __temp_76 - __temp_77;
+                        __temp_78 = A * A;
+                        __temp_79 = B * B;
+                        __temp_80 = __temp_78 / __temp_79;
+                        L = 1 + __temp_80;
+                        __temp_81 = -2 * X1;
+                        __temp_82 = (-2 * C) * A;
+                        __temp_83 = B * B;
+                        __temp_84 = __temp_82 / __temp_83;
+                        __temp_85 = ((2 * Y1) * A) / B;
+                        M = (__temp_81 + __temp_84) + __temp_85;
+                        __temp_86 = X1 * X1;
+                        __temp_87 = C * C;
+                        __temp_88 = B * B;
+                        __temp_89 = __temp_87 / __temp_88;
+                        __temp_90 = __temp_86 + __temp_89;
+                        __temp_91 = ((2 * C) * Y1) / B;
+                        __temp_92 = __temp_90 - __temp_91;
+                        __temp_93 = Y1 * Y1;
+                        __temp_94 = __temp_92 + __temp_93;
                         // Taking Math.Abs before squaring gives the same R² as Radius·Radius in
                         // the other branches.
                         __temp_95 = System.Math.Abs(Radius);
                         __temp_96 = System.Math.Abs(Radius);
-                        __temp_97 = unchecked(__temp_95 * __temp_96);
-                        N = unchecked(__temp_94 - __temp_97);
-                        __temp_98 = unchecked(M * M);
-                        __temp_99 = unchecked((4 * L) * N);
-                        ValueError = unchecked(__temp_98 - __temp_99) < 0;
-                        __temp_100 = unchecked(M * M);
-                        __temp_101 = unchecked((4 * L) * N);
-                        ImaginaryValue = unchecked(__temp_100 - __temp_101);
+                        __temp_97 = __temp_95 * __temp_96;
+                        N = __temp_94 - __temp_97;
+                        __temp_98 = M * M;
+                        __temp_99 = (4 * L) * N;
+                        ValueError = __temp_98 - __temp_99 < 0;
+                        __temp_100 = M * M;
+                        __temp_101 = (4 * L) * N;
+                        ImaginaryValue = __temp_100 - __temp_101;
                         // Unlike the axis-parallel branches, index 2 takes the + root here, so
                         // CenterX2 is the larger X whenever the discriminant is positive.
-                        __temp_102 = unchecked(M * -1);
-                        __temp_103 = unchecked(M * M);
-                        __temp_104 = unchecked((4 * L) * N);
-                        __temp_105 = System.Math.Sqrt(unchecked(__temp_103 - __temp_104));
-                        __temp_106 = unchecked(__temp_102 + __temp_105);
-                        __temp_107 = unchecked(2 * L);
-                        CenterX2 = unchecked(__temp_106 / __temp_107);
-                        __temp_108 = unchecked(A * CenterX2);
-                        CenterY2 = unchecked((C - __temp_108) / B);
+                        __temp_102 = M * -1;
+                        __temp_103 = M * M;
+                        __temp_104 = (4 * L) * N;
+                        __temp_105 = System.Math.Sqrt(__temp_103 - __temp_104);
+                        __temp_106 = __temp_102 + __temp_105;
+                        __temp_107 = 2 * L;
+                        CenterX2 = __temp_106 / __temp_107;
+                        __temp_108 = A * CenterX2;
+                        CenterY2 = (C - __temp_108) / B;
                         // The second root and its Y are written only when their divisors are
                         // non-zero. A skipped write leaves the value from an earlier call. A zero
                         // B sets DivideByZeroError, which feeds Error.
                         if (!(L == 0))
                         {
-                            __temp_109 = unchecked(M * -1);
-                            __temp_110 = unchecked(M * M);
-                            __temp_111 = unchecked((4 * L) * N);
-                            __temp_112 = System.Math.Sqrt(unchecked(__temp_110 - __temp_111));
-                            __temp_113 = unchecked(__temp_109 - __temp_112);
-                            __temp_114 = unchecked(2 * L);
-                            CenterX1 = unchecked(__temp_113 / __temp_114);
+                            __temp_109 = M * -1;
+                            __temp_110 = M * M;
+                            __temp_111 = (4 * L) * N;
+                            __temp_112 = System.Math.Sqrt(__temp_110 - __temp_111);
+                            __temp_113 = __temp_109 - __temp_112;
+                            __temp_114 = 2 * L;
+                            CenterX1 = __temp_113 / __temp_114;
                         }
                         if (!(B == 0))
                         {
-                            __temp_115 = unchecked(A * CenterX1);
-                            CenterY1 = unchecked((C - __temp_115) / B);
+                            __temp_115 = A * CenterX1;
+                            CenterY1 = (C - __temp_115) / B;
                         }
                         else
                         {
@@ -533,8 +533,8 @@ namespace ProConOS_eCLR
                         // Input is the chord vector from point 1 to point 2. In the example it is
                         // (2, 2), so theta1 falls between 0 and π.
                         ATAN2_4.EN = true;
-                        ATAN2_4.X = unchecked(X2 - X1);
-                        ATAN2_4.Y = unchecked(Y2 - Y1);
+                        ATAN2_4.X = X2 - X1;
+                        ATAN2_4.Y = Y2 - Y1;
                         ATAN2_4.Output_Format = TB_ATAN2_OutputType.RADIAN;
                         ATAN2_4.__Process(a);
                         theta1 = ATAN2_4.Angle;
