@@ -38,7 +38,7 @@ namespace ProConOS_eCLR
         {
         }
 
-        public void __Process(__CSS a)
+        public void __Process(__CSS aCallingScope)
         {
             // When EN is false, ENO follows it and Angle keeps its previous value.
             this.ENO = this.EN;

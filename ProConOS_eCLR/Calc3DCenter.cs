@@ -297,7 +297,7 @@ namespace ProConOS_eCLR
         /// intersection, then self-checks on the result. Each failure step writes Error, ErrorID
         /// and sometimes Valid.
         /// </summary>
-        public void __Process(__CSS a)
+        public void __Process(__CSS aCallingScope)
         {
             // Gating on !Error makes an error sticky, because nothing below ever sets Error back
             // to false.

@@ -30,7 +30,7 @@ namespace ProConOS_eCLR
 		public void rctor() 
 		{ }	// Reflection inilialization method
 
-		public void __Process(__CSS a)
+		public void __Process(__CSS aCallingScope)
 		{
 			// A disabled call reports ENO false and leaves the centre from the last enabled call.
 			ENO = EN;

@@ -271,9 +271,9 @@ namespace ProConOS_eCLR
         }
 
         /// <summary>
-        /// Runs one evaluation. The argument a is used only to run ATAN2_4.
+        /// Runs one evaluation. The argument aCallingScope is used only to run ATAN2_4.
         /// </summary>
-        public void __Process(__CSS a)
+        public void __Process(__CSS aCallingScope)
         {
             // Reset on every call. DivideByZeroError and ValueError are set again only inside the
             // solve, so they stay false on a call that skips it.
@@ -536,7 +536,7 @@ namespace ProConOS_eCLR
                         ATAN2_4.X = X2 - X1;
                         ATAN2_4.Y = Y2 - Y1;
                         ATAN2_4.Output_Format = TB_ATAN2_OutputType.RADIAN;
-                        ATAN2_4.__Process(a);
+                        ATAN2_4.__Process(aCallingScope);
                         theta1 = ATAN2_4.Angle;
                         // Direction 0 with PathChoice 3, or Direction 1 with PathChoice 2, selects
                         // this rule set. Every other combination, invalid values included, uses

@@ -1,6 +1,6 @@
 /*
  * Feeds the start point's offset from the centre into the ATAN2 block, takes the remainder of its
- * angle over 360 with the schedule unit's IREM block, and stores the absolute value in StartAngle.
+ * angle over 360 with the calling scope's IREM block, and stores the absolute value in StartAngle.
  * The three setup methods only pass through to ATAN2.
  */
 using System;
@@ -44,7 +44,7 @@ namespace ProConOS_eCLR
             ATAN2.rctor();
         }
 
-        public void __Process(__CSS __classScheduleUnit)
+        public void __Process(__CSS aCallingScope)
         {
             ATAN2.EN = true;
             // Subtracting the centre measures the angle around the centre rather than the origin.
@@ -52,14 +52,14 @@ namespace ProConOS_eCLR
             ATAN2.Y = StartY - CenterY;
             ATAN2.Output_Format = TB_ATAN2_OutputType.Degrees;
 
-            ATAN2.__Process(__classScheduleUnit);
+            ATAN2.__Process(aCallingScope);
 
-            // IREM belongs to the schedule unit, so its inputs are set and processed on each call
+            // IREM belongs to the calling scope, so its inputs are set and processed on each call
             // before its output a is read.
-            __classScheduleUnit.IREM.Numerator = ATAN2.Angle;
-            __classScheduleUnit.IREM.Denominator = 360;
-            __classScheduleUnit.IREM.__Process();
-            __temp_2 = __classScheduleUnit.IREM.a;
+            aCallingScope.IREM.Numerator = ATAN2.Angle;
+            aCallingScope.IREM.Denominator = 360;
+            aCallingScope.IREM.__Process();
+            __temp_2 = aCallingScope.IREM.a;
 
             // A negative remainder loses its sign here, so a remainder of -90 becomes 90.
             StartAngle = System.Math.Abs(__temp_2);

@@ -86,7 +86,7 @@ namespace ProConOS_eCLR
         public void rctor() {
         }
 
-        public unsafe void __Process(__CSS a) {
+        public unsafe void __Process(__CSS aCallingScope) {
             // ENO is copied before the early return, so a disabled call reports false and leaves
             // Frame unchanged from the last enabled scan.
             ENO = EN;

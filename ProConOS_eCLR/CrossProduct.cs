@@ -50,7 +50,7 @@ namespace ProConOS_eCLR
         #endregion
         #region Internal Functions
         /// // This POU calculates the cross product of two vectors
-        public unsafe void __Process(__CSS a)
+        public unsafe void __Process(__CSS aCallingScope)
         {
             this.Error = false;
             // The inputs are dereferenced only when enabled, but OutputVector is written on both

@@ -86,7 +86,7 @@ namespace ProConOS_eCLR
             ATAN2_5.rctor();
         }
 
-        public unsafe void __Process(__CSS a)
+        public unsafe void __Process(__CSS aCallingScope)
         {
             ENO = EN;
             // With EN false nothing is written, so Position and Singular keep their previous
@@ -111,7 +111,7 @@ namespace ProConOS_eCLR
             ATAN2_1.X = Math.Sqrt(__temp_1 + __temp_2);
             ATAN2_1.Y = ((double*)Frame)[8] * -1;
             ATAN2_1.Output_Format = TB_ATAN2_OutputType.RADIAN;
-            ATAN2_1.__Process(a);
+            ATAN2_1.__Process(aCallingScope);
             Ry = ATAN2_1.Angle;
             __temp_3 = Ry < topLim;
             __temp_4 = Ry > botLim;
@@ -125,7 +125,7 @@ namespace ProConOS_eCLR
                 ATAN2_2.X = ((double*)Frame)[5];
                 ATAN2_2.Y = ((double*)Frame)[1];
                 ATAN2_2.Output_Format = TB_ATAN2_OutputType.RADIAN;
-                ATAN2_2.__Process(a);
+                ATAN2_2.__Process(aCallingScope);
                 Rx = ATAN2_2.Angle;
                 Singular = true;
             }
@@ -145,7 +145,7 @@ namespace ProConOS_eCLR
                     ATAN2_3.X = ((double*)Frame)[5];
                     ATAN2_3.Y = ((double*)Frame)[1] * -1;
                     ATAN2_3.Output_Format = TB_ATAN2_OutputType.RADIAN;
-                    ATAN2_3.__Process(a);
+                    ATAN2_3.__Process(aCallingScope);
                     Rx = ATAN2_3.Angle;
                     Singular = true;
                 }
@@ -160,13 +160,13 @@ namespace ProConOS_eCLR
                     ATAN2_4.X = ((double*)Frame)[0] / cos_Ry;
                     ATAN2_4.Y = ((double*)Frame)[4] / cos_Ry;
                     ATAN2_4.Output_Format = TB_ATAN2_OutputType.RADIAN;
-                    ATAN2_4.__Process(a);
+                    ATAN2_4.__Process(aCallingScope);
                     Rz = ATAN2_4.Angle;
                     ATAN2_5.EN = EN;
                     ATAN2_5.X = ((double*)Frame)[10] / cos_Ry;
                     ATAN2_5.Y = ((double*)Frame)[9] / cos_Ry;
                     ATAN2_5.Output_Format = TB_ATAN2_OutputType.RADIAN;
-                    ATAN2_5.__Process(a);
+                    ATAN2_5.__Process(aCallingScope);
                     Rx = ATAN2_5.Angle;
                     Singular = false;
                 }

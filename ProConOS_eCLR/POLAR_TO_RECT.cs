@@ -50,7 +50,7 @@ namespace ProConOS_eCLR
 
         public double __temp_2;
 
-        public void __Process(__CSS a) 
+        public void __Process(__CSS aCallingScope) 
         {                                                           
             //Convert degrees to Radians
             //Rad = Angle / 360 x 2pi

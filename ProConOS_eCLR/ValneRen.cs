@@ -197,12 +197,12 @@ namespace ProConOS_eCLR
 		}
 
 		/// <summary>
-		/// __Process does not touch its css argument, so a call with any value, null included,
-		/// returns at once with nothing changed. If code is added here and starts reading css,
-		/// check it for null first, because at the moment nothing in this class shows where that
-		/// value comes from or whether it is always set.
+		/// __Process does not touch its aCallingScope argument, so a call with any value, null
+		/// included, returns at once with nothing changed. If code is added here and starts reading
+		/// aCallingScope, check it for null first, because at the moment nothing in this class shows
+		/// where that value comes from or whether it is always set.
 		/// </summary>
-		public void __Process(__CSS css)
+		public void __Process(__CSS aCallingScope)
 		{
 		}
 	}
